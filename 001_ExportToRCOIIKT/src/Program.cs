@@ -34,9 +34,7 @@ namespace ExportToRCOI_IKT
             // Data is an IDictionary, so concatenation adds its type name, not its entries.
             MessageBox.Show(e.Exception.Message + "\t" + e.Exception.Source + "\t" + e.Exception.StackTrace + "\t" + e.Exception.Data, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
             log.WriteLog(e.Exception.Message + "\t" + e.Exception.Source + "\t" + e.Exception.StackTrace + "\t" + e.Exception.Data, Application.StartupPath);
-            // The process exits with code 0 after a UI-thread error even though it failed, so
-            // callers checking the exit code see success.
-            Environment.Exit(0);
+            Environment.Exit(1);
         }
     }
 }
