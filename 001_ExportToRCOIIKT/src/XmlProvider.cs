@@ -29,16 +29,16 @@ namespace ExportToRCOI_IKT
 
             try
             {
-                StreamReader sw = new StreamReader(_path);
-                // DTDs are skipped and no resolver is set, so a package file cannot pull in
-                // external entities or documents.
-                XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
-                using (XmlReader reader = XmlReader.Create(sw, settings))
+                using (StreamReader sw = new StreamReader(_path))
                 {
-                    package = xmlSer.Deserialize(reader) as McyPackage;
+                    // DTDs are skipped and no resolver is set, so a package file cannot pull in
+                    // external entities or documents.
+                    XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
+                    using (XmlReader reader = XmlReader.Create(sw, settings))
+                    {
+                        package = xmlSer.Deserialize(reader) as McyPackage;
+                    }
                 }
-                sw.Close();
-                sw.Dispose();
             }
             catch (InvalidOperationException)
             {
@@ -58,12 +58,12 @@ namespace ExportToRCOI_IKT
 
             try
             {
-                StreamWriter sw = new StreamWriter(_path, false);                
-                // A fresh serializer is built on every save instead of reusing xmlSer.
-                XmlSerializer x = new XmlSerializer(typeof(McyPackage));
-                x.Serialize(sw, package);                
-                sw.Close();
-                sw.Dispose();
+                using (StreamWriter sw = new StreamWriter(_path, false))
+                {
+                    // A fresh serializer is built on every save instead of reusing xmlSer.
+                    XmlSerializer x = new XmlSerializer(typeof(McyPackage));
+                    x.Serialize(sw, package);
+                }
             }
             catch (Exception)
             {
