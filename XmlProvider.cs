@@ -29,12 +29,12 @@ namespace ExportToRCOI_IKT
 
             try
             {
-                using (StreamReader sw = new StreamReader(_path))
+                using (StreamReader sr = new StreamReader(_path))
                 {
                     // DTDs are skipped and no resolver is set, so a package file cannot pull in
                     // external entities or documents.
                     XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
-                    using (XmlReader reader = XmlReader.Create(sw, settings))
+                    using (XmlReader reader = XmlReader.Create(sr, settings))
                     {
                         package = xmlSer.Deserialize(reader) as McyPackage;
                     }
